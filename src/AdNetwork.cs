@@ -8,13 +8,10 @@ public class AdNetwork
 {
     #region INITIALIZATION
 
-    /// <summary>
-    /// The base coroutine yields once and ends without setting isInitialized, so a provider that
-    /// doesn't override it never reports itself initialized.
-    /// </summary>
     public virtual IEnumerator initialize(String gameObjectName, string uniqueDeviceID, bool userConsent)
     {
         yield return "";
+        isInitialized = true;
     }
 
     public AdNetworkName networkName
@@ -43,13 +40,9 @@ public class AdNetwork
 
     #region LOAD & SHOW INTERSTIAL AD
 
-    /// <summary>
-    /// The base reports true without showing anything, while isAdAvailable reports false, so
-    /// callers should check availability first.
-    /// </summary>
     public virtual bool showAd()
     {
-        return true;
+        return false;
     }
 
     public virtual bool isAdAvailable(PlaceholderName placeholder = PlaceholderName.None)

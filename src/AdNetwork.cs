@@ -38,7 +38,7 @@ public class AdNetwork
 
     #endregion
 
-    #region LOAD & SHOW INTERSTIAL AD
+    #region LOAD & SHOW INTERSTITIAL AD
 
     public virtual bool showAd()
     {
